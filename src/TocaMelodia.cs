@@ -7,11 +7,15 @@ public class TocaMelodia : MonoBehaviour {
     public void OnMouseDown()
     {
         melodiaSource.Stop();
-        // Clicking again while this melody is loaded only stops it, acting as a toggle.
+        // Clicking again while this melody is loaded stops and unloads it, so the next click plays it.
         if (!(somMelodia.Equals(melodiaSource.clip)))
         {
             melodiaSource.clip = somMelodia;
             melodiaSource.Play();
+        }
+        else
+        {
+            melodiaSource.clip = null;
         }
     }
 }
